@@ -1,0 +1,6 @@
+namespace SoldeDex
+{
+  public class Get_Hotels : System.Activities.Activity
+  {
+  }
+}

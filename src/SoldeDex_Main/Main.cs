@@ -1,0 +1,6 @@
+namespace SoldeDex
+{
+  public class Main : System.Activities.Activity
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace SoldeDex
+{
+  public class RE_Framework : System.Activities.Activity
+  {
+  }
+}

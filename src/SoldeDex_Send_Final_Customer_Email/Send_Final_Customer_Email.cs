@@ -1,0 +1,6 @@
+namespace SoldeDex
+{
+  public class Send_Final_Customer_Email : System.Activities.Activity
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace SoldeDex
+{
+  public class Send_Notification_Email : System.Activities.Activity
+  {
+  }
+}
